@@ -1,0 +1,58 @@
+using FenleNix.Common.Agent.Config.Model;
+
+namespace FenleNix.Shared.Configuration.Extensions;
+
+public static class WordConfigExtensions
+{
+    /// <summary>
+    /// Prepares the provided word config for use. E.g. clears header / footer / watermark if the are disabled
+    /// </summary>
+    public static void PrepareEffectiveConfig(this WordConfig config)
+    {
+        if (!config.VisualTagging.ShowHeader)
+        {
+            config.VisualTagging.Header = string.Empty;
+        }
+        if (!config.VisualTagging.ShowFooter)
+        {
+            config.VisualTagging.Footer = string.Empty;
+        }
+        if (!config.VisualTagging.ShowWatermark)
+        {
+            config.VisualTagging.Watermark = string.Empty;
+        }
+    }
+
+    /// <summary>
+    /// Gets a combined word config by applying the settings from the provided macro
+    /// </summary>
+    public static void ApplyMacro(this WordConfig config, WordMacroConfig macro)
+    {
+        if (macro == null)
+        {
+            return;
+        }
+
+        config.SuggestionsEnabled = macro.SuggestionsEnabled;
+        if (macro.VisualTagging != null)
+        {
+            config.VisualTagging.PopupConfiguration = macro.VisualTagging.PopupConfiguration;
+
+            config.VisualTagging.ShowHeader = macro.VisualTagging.ShowHeader;
+            if (!string.IsNullOrWhiteSpace(macro.VisualTagging.Header))
+            {
+                config.VisualTagging.Header = macro.VisualTagging.HeaderOverwriteOption == OverwriteOption.AppendToOriginal ? $"<span>{config.VisualTagging.Header}<span>&#160;</span>{macro.VisualTagging.Header}</span>" : macro.VisualTagging.Header;
+            }
+            config.VisualTagging.ShowFooter = macro.VisualTagging.ShowFooter;
+            if (!string.IsNullOrWhiteSpace(macro.VisualTagging.Footer))
+            {
+                config.VisualTagging.Footer = macro.VisualTagging.FooterOverwriteOption == OverwriteOption.AppendToOriginal ? $"<span>{config.VisualTagging.Footer}<span>&#160;</span>{macro.VisualTagging.Footer}</span>" : macro.VisualTagging.Footer;
+            }
+            config.VisualTagging.ShowWatermark = macro.VisualTagging.ShowWatermark;
+            if (!string.IsNullOrWhiteSpace(macro.VisualTagging.Watermark))
+            {
+                config.VisualTagging.Watermark = macro.VisualTagging.WatermarkOverwriteOption == OverwriteOption.AppendToOriginal ? $"<span>{config.VisualTagging.Watermark}<span>&#160;</span>{macro.VisualTagging.Watermark}</span>" : macro.VisualTagging.Watermark;
+            }
+        }
+    }
+}
