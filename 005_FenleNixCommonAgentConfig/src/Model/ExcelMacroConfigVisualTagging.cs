@@ -49,12 +49,12 @@ namespace FenleNix.Common.Agent.Config.Model
         /// </summary>
         /// <param name="showHeader">showHeader (required) (default to false).</param>
         /// <param name="header">header (required).</param>
-        /// <param name="headerOverwriteOption">headerOverwriteOption (required) (default to OverwriteOption.Yes).</param>
+        /// <param name="headerOverwriteOption">headerOverwriteOption (required) (default to OverwriteOption.Overwrite).</param>
         /// <param name="showFooter">showFooter (required) (default to false).</param>
         /// <param name="footer">footer (required).</param>
-        /// <param name="footerOverwriteOption">footerOverwriteOption (required) (default to OverwriteOption.Yes).</param>
+        /// <param name="footerOverwriteOption">footerOverwriteOption (required) (default to OverwriteOption.Overwrite).</param>
         /// <param name="popupConfiguration">popupConfiguration (required).</param>
-        public ExcelMacroConfigVisualTagging(bool showHeader = false, string header = default(string), OverwriteOption headerOverwriteOption = OverwriteOption.Yes, bool showFooter = false, string footer = default(string), OverwriteOption footerOverwriteOption = OverwriteOption.Yes, ExcelPopupConfiguration popupConfiguration = default(ExcelPopupConfiguration))
+        public ExcelMacroConfigVisualTagging(bool showHeader = false, string header = default(string), OverwriteOption headerOverwriteOption = OverwriteOption.Overwrite, bool showFooter = false, string footer = default(string), OverwriteOption footerOverwriteOption = OverwriteOption.Overwrite, ExcelPopupConfiguration popupConfiguration = default(ExcelPopupConfiguration))
         {
             this.ShowHeader = showHeader;
             // to ensure "header" is required (not null)

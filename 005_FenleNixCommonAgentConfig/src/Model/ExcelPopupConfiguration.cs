@@ -49,12 +49,12 @@ namespace FenleNix.Common.Agent.Config.Model
         /// </summary>
         /// <param name="alwaysShowPopup">alwaysShowPopup (required) (default to false).</param>
         /// <param name="enforceSheetLayoutOption">enforceSheetLayoutOption (required) (default to false).</param>
-        /// <param name="sheetLayoutOptions">sheetLayoutOptions (required) (default to SheetLayoutOption.ShowSelectedSheets).</param>
+        /// <param name="sheetLayoutOptions">sheetLayoutOptions (required) (default to SheetLayoutOption.SheetRange).</param>
         /// <param name="fromSheet">fromSheet (required).</param>
         /// <param name="toSheet">toSheet (required).</param>
         /// <param name="enforceOverwriteOption">enforceOverwriteOption (required) (default to false).</param>
-        /// <param name="overwriteOption">overwriteOption (required) (default to OverwriteOption.Yes).</param>
-        public ExcelPopupConfiguration(bool alwaysShowPopup = false, bool enforceSheetLayoutOption = false, SheetLayoutOption sheetLayoutOptions = SheetLayoutOption.ShowSelectedSheets, int fromSheet = default(int), int toSheet = default(int), bool enforceOverwriteOption = false, OverwriteOption overwriteOption = OverwriteOption.Yes)
+        /// <param name="overwriteOption">overwriteOption (required) (default to OverwriteOption.Overwrite).</param>
+        public ExcelPopupConfiguration(bool alwaysShowPopup = false, bool enforceSheetLayoutOption = false, SheetLayoutOption sheetLayoutOptions = SheetLayoutOption.SheetRange, int fromSheet = default(int), int toSheet = default(int), bool enforceOverwriteOption = false, OverwriteOption overwriteOption = OverwriteOption.Overwrite)
         {
             this.AlwaysShowPopup = alwaysShowPopup;
             this.EnforceSheetLayoutOption = enforceSheetLayoutOption;
