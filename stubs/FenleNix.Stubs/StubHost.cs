@@ -7,6 +7,7 @@ using System.Net;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Server.Kestrel.Core;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace FenleNix.Stubs
 {
@@ -19,10 +20,16 @@ namespace FenleNix.Stubs
             builder.WebHost.ConfigureKestrel(kestrel =>
             {
                 Listen(kestrel, settings["AgentConfigServer:Url"], HttpProtocols.Http1, null);
+                Listen(kestrel, settings["Engine:Url"], HttpProtocols.Http2, null);
             });
+            builder.Services.AddGrpc();
+            builder.Services.AddSingleton<EngineKeyValueStore>();
+            builder.Services.AddSingleton<EngineFeatureManager>();
 
             var app = builder.Build();
             AgentConfigServer.Map(app);
+            app.MapGrpcService<EngineKeyValueStore>();
+            app.MapGrpcService<EngineFeatureManager>();
             app.Lifetime.ApplicationStarted.Register(() => Console.WriteLine("Stand-ins listening on " + string.Join(", ", app.Urls)));
             return app;
         }

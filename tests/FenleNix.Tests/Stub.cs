@@ -17,9 +17,11 @@ namespace FenleNix.Tests
 
         public string AgentConfigUrl { get; } = "http://127.0.0.1:" + FreePort();
 
+        public string EngineUrl { get; } = "http://127.0.0.1:" + FreePort();
+
         private Stub(params string[] settings)
         {
-            _app = StubHost.Build(new[] { "--AgentConfigServer:Url=" + AgentConfigUrl }.Concat(settings).ToArray());
+            _app = StubHost.Build(new[] { "--AgentConfigServer:Url=" + AgentConfigUrl, "--Engine:Url=" + EngineUrl }.Concat(settings).ToArray());
         }
 
         public static async Task<Stub> StartAsync(params string[] settings)
