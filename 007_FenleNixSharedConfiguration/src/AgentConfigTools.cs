@@ -9,7 +9,7 @@ namespace FenleNix.Shared.Configuration;
 /// <summary>
 /// Provides various tools to work with agent configurations
 /// </summary>
-public class AgentConfigTools
+public static class AgentConfigTools
 {
     private class SafeContractResolver : DefaultContractResolver
     {
@@ -98,7 +98,7 @@ public class AgentConfigTools
     /// <typeparam name="T">The type of the object to clone. Must be a class with a default constructor and serializable by JSON.NET.</typeparam>
     /// <param name="obj">The source object to clone. Cannot be null.</param>
     /// <returns>A new instance of type <typeparamref name="T"/> that is a copy of <paramref name="obj"/>.</returns>
-    public static T? CloneConfig<T>(T obj)
+    public static T? CloneConfig<T>(this T obj)
     {
         var json = JsonConvert.SerializeObject(obj);
         return JsonConvert.DeserializeObject<T>(json);

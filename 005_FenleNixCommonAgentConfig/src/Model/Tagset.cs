@@ -33,7 +33,7 @@ namespace FenleNix.Common.Agent.Config.Model
         /// Initializes a new instance of the <see cref="Tagset" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        protected Tagset() { }
+        public Tagset() { }
         /// <summary>
         /// Initializes a new instance of the <see cref="Tagset" /> class.
         /// </summary>

@@ -38,12 +38,12 @@ public static class ExcelConfigExtensions
             config.VisualTagging.ShowHeader = macro.VisualTagging.ShowHeader;
             if (!string.IsNullOrWhiteSpace(macro.VisualTagging.Header))
             {
-                config.VisualTagging.Header = macro.VisualTagging.HeaderOverwriteOption == OverwriteOption.AppendToOriginal ? $"<span>{config.VisualTagging.Header}<span>&#160;</span>{macro.VisualTagging.Header}</span>" : macro.VisualTagging.Header;
+                config.VisualTagging.Header = macro.VisualTagging.HeaderOverwriteOption == OverwriteOption.Append ? $"<span>{config.VisualTagging.Header}<span>&#160;</span>{macro.VisualTagging.Header}</span>" : macro.VisualTagging.Header;
             }
             config.VisualTagging.ShowFooter = macro.VisualTagging.ShowFooter;
             if (!string.IsNullOrWhiteSpace(macro.VisualTagging.Footer))
             {
-                config.VisualTagging.Footer = macro.VisualTagging.FooterOverwriteOption == OverwriteOption.AppendToOriginal ? $"<span>{config.VisualTagging.Footer}<span>&#160;</span>{macro.VisualTagging.Footer}</span>" : macro.VisualTagging.Footer;
+                config.VisualTagging.Footer = macro.VisualTagging.FooterOverwriteOption == OverwriteOption.Append ? $"<span>{config.VisualTagging.Footer}<span>&#160;</span>{macro.VisualTagging.Footer}</span>" : macro.VisualTagging.Footer;
             }
         }
     }
