@@ -62,7 +62,7 @@ namespace FenleNix.Common.Builders
                 tagsUnassignedToGroups.Add(tag);
             }
 
-            return new Tagset(tagsetId, "none", tagsetName, $"Adding {tagsetName}", true, false, tagBehaviour, 0, TagDisplayOrder.Alphabetically, tags: currentTags, additionalTags: tagsUnassignedToGroups, tagGroups: currentGroups);
+            return new Tagset(tagsetId, "none", tagsetName, $"Adding {tagsetName}", true, false, tagBehaviour, 0, TagDisplayOrder.Automatic, tags: currentTags, ungroupedTags: tagsUnassignedToGroups, tagGroups: currentGroups);
         }
 
         public Tagsets Build()

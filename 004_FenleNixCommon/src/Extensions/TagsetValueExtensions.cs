@@ -100,7 +100,7 @@ namespace FenleNix.Common.Extensions
 
         public static void SetSelectedTag(this TagsetValue tagsetValue, Tagsets tagsets, Tag tag)
         {
-            if (tagsets.GetTagset(tagsetValue.TagsetId).Behaviour == TagBehaviour.SingleValue)
+            if (tagsets.GetTagset(tagsetValue.TagsetId).Behaviour == TagBehaviour.Exclusive)
             {
                 tagsetValue.SelectedTagNames.Clear();
             }
@@ -199,7 +199,7 @@ namespace FenleNix.Common.Extensions
 
             var currentTagsetValue = currentTagsetValues.FirstOrDefault(x => x.TagsetId == tagset.Id);
 
-            if (tagset.Behaviour == TagBehaviour.SingleValue)
+            if (tagset.Behaviour == TagBehaviour.Exclusive)
             {
                 // Set value that is more sensitive, if one is available.
                 int highestSensitivityLevel = -1;
@@ -222,7 +222,7 @@ namespace FenleNix.Common.Extensions
                     tagsetValueToSet = TagsetValueFactory.CreateTagsetValue(tagset, new List<Tag> { tag });
                 }
             }
-            else if (tagset.Behaviour == TagBehaviour.MultipleValues)
+            else if (tagset.Behaviour == TagBehaviour.Inclusive)
             {
                 // Set values only if current value is not set and set all available values to the max
                 if (currentTagsetValue == null || currentTagsetValue.SelectedTagNames.Count == 0)
@@ -339,7 +339,7 @@ namespace FenleNix.Common.Extensions
                 tagsetValue.SelectedTagNames.Clear();
             }
 
-            if (tagset.Behaviour == TagBehaviour.SingleValue)
+            if (tagset.Behaviour == TagBehaviour.Exclusive)
             {
                 // Set value that is more sensitive, if one is available.
                 string currentTagName = tagsetValue.SelectedTagNames.FirstOrDefault() ?? string.Empty;
@@ -413,7 +413,7 @@ namespace FenleNix.Common.Extensions
             return tagName.Replace("/", "//");
         }
 
-        public static int GetTagSensitivityLevel(Tagsets tagsets, Tagset tagset, string tagName)
+        public static int GetTagSensitivityLevel(this Tagsets tagsets, Tagset tagset, string tagName)
         {
             var tag = tagset.Tags.FirstOrDefault(x => x.Name == tagName);
             return GetTagSensitivityLevel(tagsets, tagset, tag);
@@ -425,7 +425,7 @@ namespace FenleNix.Common.Extensions
         /// </summary>
         public static int GetTagSensitivityLevel(Tagsets tagsets, Tagset tagset, Tag tag)
         {
-            if (tag == null || !tagset.Enabled || tagset.Behaviour != TagBehaviour.SingleValue)
+            if (tag == null || !tagset.Enabled || tagset.Behaviour != TagBehaviour.Exclusive)
             {
                 return -1;
             }
