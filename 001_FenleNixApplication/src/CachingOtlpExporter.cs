@@ -24,7 +24,11 @@ public class CachingOtlpExporter : BaseExporter<Activity>, IDisposable
         _cancellationToken = cancellationToken;
     }
 
-    public ExportResult ExportSingle(string activityGuid, Activity activity)
+    /// <summary>
+    /// Exports one activity; on failure it goes to the cache unless cacheOnFailure is false, as
+    /// for an activity that is already in the cache file.
+    /// </summary>
+    public ExportResult ExportSingle(string activityGuid, Activity activity, bool cacheOnFailure = true)
     {
         try
         {
@@ -37,7 +41,7 @@ public class CachingOtlpExporter : BaseExporter<Activity>, IDisposable
             }
 
             var exportResult = exportTask.Result;
-            if (exportResult != ExportResult.Success)
+            if (exportResult != ExportResult.Success && cacheOnFailure)
             {
                 _cache.CacheActivity(activityGuid, activity);
             }
@@ -46,7 +50,7 @@ public class CachingOtlpExporter : BaseExporter<Activity>, IDisposable
         }
         catch (Exception ex)
         {
-            _cache.CacheActivity(activityGuid, activity);
+            if (cacheOnFailure) _cache.CacheActivity(activityGuid, activity);
             Logger.Log().Debug(ex, $"Failed to export activity: {ex.Message}");
             return ExportResult.Failure;
         }
@@ -146,7 +150,7 @@ public class CachingOtlpExporter : BaseExporter<Activity>, IDisposable
             {
                 try
                 {
-                    if (ExportSingle(cachedActivity.Key, cachedActivity.Value) == ExportResult.Success)
+                    if (ExportSingle(cachedActivity.Key, cachedActivity.Value, cacheOnFailure: false) == ExportResult.Success)
                     {
                         successfullyExportedActivities.Add(cachedActivity.Key);
                     }

@@ -3,6 +3,7 @@
  * settings section, and the routes of every stand-in.
  */
 using System;
+using System.IO;
 using System.Net;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -21,13 +22,17 @@ namespace FenleNix.Stubs
             {
                 Listen(kestrel, settings["AgentConfigServer:Url"], HttpProtocols.Http1, null);
                 Listen(kestrel, settings["Engine:Url"], HttpProtocols.Http2, null);
+                Listen(kestrel, settings["Collector:Url"], HttpProtocols.Http1AndHttp2, listen => listen.UseHttps(
+                    CollectorServer.LoadOrCreateCertificate(Path.Combine(AppContext.BaseDirectory, settings["Collector:Certificate"] ?? "collector-cert.pfx"))));
             });
             builder.Services.AddGrpc();
             builder.Services.AddSingleton<EngineKeyValueStore>();
             builder.Services.AddSingleton<EngineFeatureManager>();
+            builder.Services.AddSingleton<CollectorServer>();
 
             var app = builder.Build();
             AgentConfigServer.Map(app);
+            CollectorServer.Map(app);
             app.MapGrpcService<EngineKeyValueStore>();
             app.MapGrpcService<EngineFeatureManager>();
             app.Lifetime.ApplicationStarted.Register(() => Console.WriteLine("Stand-ins listening on " + string.Join(", ", app.Urls)));

@@ -1,10 +1,12 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
 using FenleNix.Stubs;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace FenleNix.Tests
 {
@@ -19,13 +21,19 @@ namespace FenleNix.Tests
 
         public string EngineUrl { get; } = "http://127.0.0.1:" + FreePort();
 
+        public string CollectorUrl { get; } = "https://127.0.0.1:" + FreePort();
+
+        public CollectorServer Collector => _app.Services.GetRequiredService<CollectorServer>();
+
         private Stub(params string[] settings)
         {
-            _app = StubHost.Build(new[] { "--AgentConfigServer:Url=" + AgentConfigUrl, "--Engine:Url=" + EngineUrl }.Concat(settings).ToArray());
+            _app = StubHost.Build(new[] { "--AgentConfigServer:Url=" + AgentConfigUrl, "--Engine:Url=" + EngineUrl, "--Collector:Url=" + CollectorUrl }.Concat(settings).ToArray());
         }
 
         public static async Task<Stub> StartAsync(params string[] settings)
         {
+            // The collector's certificate is made once, before stand-ins start side by side.
+            lock (typeof(Stub)) CollectorServer.LoadOrCreateCertificate(Path.Combine(AppContext.BaseDirectory, "collector-cert.pfx"));
             var stub = new Stub(settings);
             await stub._app.StartAsync();
             return stub;

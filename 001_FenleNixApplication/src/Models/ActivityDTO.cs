@@ -1,12 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using Newtonsoft.Json;
 
 namespace FenleNix.Application.Models;
 
 public class ActivityDTO
 {
     public string OperationName { get; set; }
+    [JsonConverter(typeof(ActivitySourceJsonConverter))]
     public ActivitySource Source { get; set; }
     public ActivityKind Kind { get; set; }
     public DateTime StartTimeUtc { get; set; }

@@ -163,7 +163,7 @@ public class UserEventService : IUserEventService, IDisposable
         try
         {
             using var activitySource = new ActivitySource(_context.ToString(), "");
-            using var activity = activitySource.StartActivity(operationCode, ActivityKind.Internal, string.Empty, tags);
+            using var activity = activitySource.StartActivity(operationCode, ActivityKind.Internal, (string)null, tags);
             if (activity == null)
             {
                 Logger.Log().Debug("No activity listener was created!");
