@@ -50,7 +50,10 @@ public class CachingOtlpExporter : BaseExporter<Activity>, IDisposable
         }
         catch (Exception ex)
         {
-            if (cacheOnFailure) _cache.CacheActivity(activityGuid, activity);
+            if (cacheOnFailure)
+            {
+                _cache.CacheActivity(activityGuid, activity);
+            }
             Logger.Log().Debug(ex, $"Failed to export activity: {ex.Message}");
             return ExportResult.Failure;
         }
