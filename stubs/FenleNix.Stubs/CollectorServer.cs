@@ -113,7 +113,7 @@ namespace FenleNix.Stubs
             if (!File.Exists(path))
             {
                 using var rsa = RSA.Create(2048);
-                var request = new CertificateRequest("CN=FenleNix collector stand-in", rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+                var request = new CertificateRequest("CN=FenleNix collector stand-in " + Guid.NewGuid().ToString("N"), rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
                 var names = new SubjectAlternativeNameBuilder();
                 names.AddIpAddress(IPAddress.Loopback);
                 names.AddDnsName("localhost");
