@@ -15,11 +15,10 @@ namespace FenleNix.Stubs
 {
     public static class AgentConfigServer
     {
-        private static readonly object _lock = new object();
-
         public static void Map(WebApplication app)
         {
             JObject stored = null;
+            var storedLock = new object();
 
             app.MapGet("/agent-configuration", (HttpContext context) =>
             {
@@ -35,7 +34,7 @@ namespace FenleNix.Stubs
             {
                 var request = await ReadBody(context);
                 if (request?["data"] is not JObject data) return Results.BadRequest("an UpdateRequest with data is required");
-                lock (_lock) stored = data;
+                lock (storedLock) stored = data;
                 return Answer(stored);
             });
 
@@ -43,7 +42,7 @@ namespace FenleNix.Stubs
             {
                 var patch = await ReadBody(context);
                 if (patch == null) return Results.BadRequest("an AgentConfigPatch is required");
-                lock (_lock)
+                lock (storedLock)
                 {
                     if (stored == null) return Results.NotFound();
                     var merged = (JObject)stored.DeepClone();

@@ -105,10 +105,21 @@ namespace FenleNix.Stubs
             return result;
         }
 
+        private static readonly object _certificateLock = new object();
+
         /// <summary>
         /// The certificate at the path, made and saved on first use, and trusted by this user.
+        /// Stand-ins started side by side in one process make it once.
         /// </summary>
         public static X509Certificate2 LoadOrCreateCertificate(string path)
+        {
+            lock (_certificateLock)
+            {
+                return LoadOrCreateTrustedCertificate(path);
+            }
+        }
+
+        private static X509Certificate2 LoadOrCreateTrustedCertificate(string path)
         {
             if (!File.Exists(path))
             {

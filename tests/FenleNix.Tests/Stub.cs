@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -32,8 +31,6 @@ namespace FenleNix.Tests
 
         public static async Task<Stub> StartAsync(params string[] settings)
         {
-            // The collector's certificate is made once, before stand-ins start side by side.
-            lock (typeof(Stub)) CollectorServer.LoadOrCreateCertificate(Path.Combine(AppContext.BaseDirectory, "collector-cert.pfx"));
             var stub = new Stub(settings);
             await stub._app.StartAsync();
             return stub;

@@ -92,6 +92,23 @@ namespace FenleNix.Tests
             return activity;
         }
 
+        private static ActivityListener ListenTo(string sourceName)
+        {
+            var listener = new ActivityListener { ShouldListenTo = s => s.Name == sourceName, Sample = (ref ActivityCreationOptions<ActivityContext> _) => ActivitySamplingResult.AllData };
+            ActivitySource.AddActivityListener(listener);
+            return listener;
+        }
+
+        private static CachingOtlpExporter NewCachingExporter(string collectorUrl, PersistentActivityCache cache, CancellationToken cancellationToken)
+        {
+            var otlp = new OtlpTraceExporter(new OtlpExporterOptions
+            {
+                Endpoint = new Uri(collectorUrl + FenleNixConsts.USER_EVENT_SERVICE_ENDPOINT),
+                Protocol = OtlpExportProtocol.HttpProtobuf
+            });
+            return new CachingOtlpExporter(otlp, cache, cancellationToken);
+        }
+
         [Fact]
         public async Task OfflineActivitiesAreCachedThenSentOnRetry()
         {
@@ -99,18 +116,12 @@ namespace FenleNix.Tests
             stub.Collector.Refuse = true;
             var dir = Directory.CreateTempSubdirectory("fnx-cache").FullName;
             var cacheFile = Path.Combine(dir, "cache.json");
-            using var listener = new ActivityListener { ShouldListenTo = s => s.Name == "CacheTest", Sample = (ref ActivityCreationOptions<ActivityContext> _) => ActivitySamplingResult.AllData };
-            ActivitySource.AddActivityListener(listener);
+            using var listener = ListenTo("CacheTest");
             using var source = new ActivitySource("CacheTest", "2.0");
             using var cancellation = new CancellationTokenSource();
 
             var cache = new PersistentActivityCache(cacheFile, maxMemoryCacheEventsAmount: 3);
-            var otlp = new OtlpTraceExporter(new OtlpExporterOptions
-            {
-                Endpoint = new Uri(stub.CollectorUrl + FenleNixConsts.USER_EVENT_SERVICE_ENDPOINT),
-                Protocol = OtlpExportProtocol.HttpProtobuf
-            });
-            var exporter = new CachingOtlpExporter(otlp, cache, cancellation.Token);
+            var exporter = NewCachingExporter(stub.CollectorUrl, cache, cancellation.Token);
 
             var activities = Enumerable.Range(1, 5).Select(i => NewActivity(source, "Op" + i, i)).ToArray();
             Assert.Equal(ExportResult.Failure, exporter.Export(new Batch<Activity>(activities.Take(2).ToArray(), 2)));
@@ -159,16 +170,10 @@ namespace FenleNix.Tests
         public void ActivitiesStayCachedWhileTheCollectorIsDown()
         {
             var dir = Directory.CreateTempSubdirectory("fnx-cache").FullName;
-            using var listener = new ActivityListener { ShouldListenTo = s => s.Name == "DownTest", Sample = (ref ActivityCreationOptions<ActivityContext> _) => ActivitySamplingResult.AllData };
-            ActivitySource.AddActivityListener(listener);
+            using var listener = ListenTo("DownTest");
             using var source = new ActivitySource("DownTest");
             var cache = new PersistentActivityCache(Path.Combine(dir, "cache.json"));
-            var otlp = new OtlpTraceExporter(new OtlpExporterOptions
-            {
-                Endpoint = new Uri("https://127.0.0.1:" + Stub.FreePort() + FenleNixConsts.USER_EVENT_SERVICE_ENDPOINT),
-                Protocol = OtlpExportProtocol.HttpProtobuf
-            });
-            var exporter = new CachingOtlpExporter(otlp, cache, CancellationToken.None);
+            var exporter = NewCachingExporter("https://127.0.0.1:" + Stub.FreePort(), cache, CancellationToken.None);
 
             Assert.Equal(ExportResult.Failure, exporter.Export(new Batch<Activity>(new[] { NewActivity(source, "Down", 1) }, 1)));
             Assert.Equal("Down", cache.GetMemoryCachedActivities().Single().Value.OperationName);
