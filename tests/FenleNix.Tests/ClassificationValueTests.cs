@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using FenleNix.Common;
 using FenleNix.Common.Agent.Config.Model;
 using FenleNix.Common.Builders;
@@ -12,6 +13,7 @@ using FenleNix.Common.Providers;
 using FenleNix.Common.Utils;
 using FenleNix.Model.Proto;
 using FenleNix.Shared.Configuration;
+using FenleNix.Shared.Configuration.Properties;
 using FenleNix.Shared.Enums;
 using Google.Protobuf.WellKnownTypes;
 using Microsoft.Extensions.DependencyInjection;
@@ -174,7 +176,8 @@ namespace FenleNix.Tests
             {
                 new() { Summary("a.docx", "Internal", "Staff") },
                 new() { Summary("b.xlsx", "Secret", "Partners") },
-                new() { Summary("c.pptx", "Public", "Staff", "Press") }
+                new() { Summary("c.pptx", "Public", "Staff", "Press") },
+                new() { FileTaggingSummary.Create("d.txt", new FileReference { Path = "d.txt" }, new[] { Value("classification", "Public") }, tagsets) }
             };
             Assert.Equal(2, attachments[1][0].ClassificationSensitivityLevel);
             Assert.Equal("Secret", attachments[1][0].ClassificationValue);
@@ -187,6 +190,28 @@ namespace FenleNix.Tests
 
             Assert.Null(new[] { Value("classification", "Secret") }.GetTagsetValuesToSet(attachments, tagsets, KnownTagsetKind.Classification));
             Assert.Null(new[] { Value("distribution", "Staff") }.GetTagsetValuesToSet(attachments, tagsets, KnownTagsetKind.Distribution));
+        }
+
+        [Fact]
+        public void MandatoryClassificationTakesOneValue()
+        {
+            var tagsets = new Tagsets(AgentConfigTools.DeserializeAgentConfig(Encoding.UTF8.GetString(Resources.default_test_config)));
+            Assert.Equal(TagBehaviour.Mandatory, tagsets.Classification.Behaviour);
+            Assert.Equal(new[] { 0, 1, 2 }, new[] { "Public", "Internal", "Secret" }.Select(name => tagsets.GetTagSensitivityLevel(tagsets.Classification, name)));
+
+            var attachments = new List<List<FileTaggingSummary>>
+            {
+                new() { FileTaggingSummary.Create("a.docx", new FileReference { Path = "a.docx" }, new[] { Value("classification", "Internal") }, tagsets) },
+                new() { FileTaggingSummary.Create("b.xlsx", new FileReference { Path = "b.xlsx" }, new[] { Value("classification", "Secret") }, tagsets) }
+            };
+            var mail = new[] { Value("classification", "Public") };
+            Assert.Equal(new[] { "Secret" }, mail.GetTagsetValuesToSet(attachments, tagsets, KnownTagsetKind.Classification).SelectedTagNames);
+
+            var value = Value("classification", "Internal");
+            value.SetSelectedTag(tagsets, tagsets.Classification.Tags.Single(t => t.Name == "Secret"));
+            Assert.Equal(new[] { "Secret" }, value.SelectedTagNames);
+            value.UpdateFrom(tagsets, Value("classification", "Public"), keepHighestConfidence: false, keepMoreSensitive: true, clearPreviousValues: false);
+            Assert.Equal(new[] { "Secret" }, value.SelectedTagNames);
         }
 
         private sealed class SessionIdProvider : ISessionIdProvider

@@ -100,7 +100,7 @@ namespace FenleNix.Common.Extensions
 
         public static void SetSelectedTag(this TagsetValue tagsetValue, Tagsets tagsets, Tag tag)
         {
-            if (tagsets.GetTagset(tagsetValue.TagsetId).Behaviour == TagBehaviour.Exclusive)
+            if (tagsets.GetTagset(tagsetValue.TagsetId).Behaviour is TagBehaviour.Exclusive or TagBehaviour.Mandatory)
             {
                 tagsetValue.SelectedTagNames.Clear();
             }
@@ -199,7 +199,7 @@ namespace FenleNix.Common.Extensions
 
             var currentTagsetValue = currentTagsetValues.FirstOrDefault(x => x.TagsetId == tagset.Id);
 
-            if (tagset.Behaviour == TagBehaviour.Exclusive)
+            if (tagset.Behaviour is TagBehaviour.Exclusive or TagBehaviour.Mandatory)
             {
                 // Set value that is more sensitive, if one is available.
                 int highestSensitivityLevel = -1;
@@ -232,7 +232,7 @@ namespace FenleNix.Common.Extensions
 
                     foreach (var nestedFileTagsetValues in allNestedFileTagsetValues)
                     {
-                        foreach (string nestedTagName in nestedFileTagsetValues[0].GetTagsetValue(tagsetKind).SelectedTagNames)
+                        foreach (string nestedTagName in nestedFileTagsetValues[0].GetTagsetValue(tagsetKind)?.SelectedTagNames ?? Enumerable.Empty<string>())
                         {
                             if (!tagsetValueToSet.SelectedTagNames.Contains(nestedTagName))
                             {
@@ -339,7 +339,7 @@ namespace FenleNix.Common.Extensions
                 tagsetValue.SelectedTagNames.Clear();
             }
 
-            if (tagset.Behaviour == TagBehaviour.Exclusive)
+            if (tagset.Behaviour is TagBehaviour.Exclusive or TagBehaviour.Mandatory)
             {
                 // Set value that is more sensitive, if one is available.
                 string currentTagName = tagsetValue.SelectedTagNames.FirstOrDefault() ?? string.Empty;
@@ -425,7 +425,7 @@ namespace FenleNix.Common.Extensions
         /// </summary>
         public static int GetTagSensitivityLevel(Tagsets tagsets, Tagset tagset, Tag tag)
         {
-            if (tag == null || !tagset.Enabled || tagset.Behaviour != TagBehaviour.Exclusive)
+            if (tag == null || !tagset.Enabled || tagset.Behaviour is not (TagBehaviour.Exclusive or TagBehaviour.Mandatory))
             {
                 return -1;
             }
