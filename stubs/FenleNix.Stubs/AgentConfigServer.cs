@@ -3,9 +3,12 @@
  * memory: PUT /agent-configuration stores the data of an UpdateRequest, PATCH merges the sections
  * of an AgentConfigPatch into it, GET /agent-configuration returns it to a bearer token (401
  * without one) and GET /internal/agent-configuration returns it to anyone; 404 while nothing is
- * stored.
+ * stored. A PATCH puts the given fields of global.autoUpdate onto global.autoUpdateEnabled,
+ * autoUpdateCheckRate and autoUpdateServerUrl, and merges a tagset's tags by id: a known id takes
+ * the fields given, an unknown id is added, the other tags stay.
  */
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
@@ -50,7 +53,19 @@ namespace FenleNix.Stubs
                     foreach (var group in new[] { "tagsets", "plugins" })
                     {
                         if (patch[group] is JObject sections)
-                            foreach (var section in sections.Properties()) MergeSection(merged, section.Name, section.Value);
+                            foreach (var section in sections.Properties())
+                            {
+                                if (group == "tagsets" && section.Value is JObject tagset && tagset["tags"] is JArray tags
+                                    && merged[section.Name] is JObject storedTagset && storedTagset["tags"] is JArray storedTags)
+                                    tagset["tags"] = MergeTags(storedTags, tags);
+                                MergeSection(merged, section.Name, section.Value);
+                            }
+                    }
+                    if (patch["global"] is JObject global && global["autoUpdate"] is JObject autoUpdate)
+                    {
+                        autoUpdate.Parent.Remove();
+                        foreach (var field in autoUpdate.Properties())
+                            global["autoUpdate" + char.ToUpperInvariant(field.Name[0]) + field.Name.Substring(1)] = field.Value;
                     }
                     MergeSection(merged, "global", patch["global"]);
                     MergeSection(merged, "endpointDiscovery", patch["endpointDiscovery"]);
@@ -67,6 +82,19 @@ namespace FenleNix.Stubs
                 section.Merge(patchSection, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace });
             else
                 config[name] = patchSection.DeepClone();
+        }
+
+        private static JArray MergeTags(JArray stored, JArray patch)
+        {
+            var tags = (JArray)stored.DeepClone();
+            foreach (var tag in patch.OfType<JObject>())
+            {
+                if (tags.OfType<JObject>().FirstOrDefault(storedTag => JToken.DeepEquals(storedTag["id"], tag["id"])) is JObject known)
+                    known.Merge(tag);
+                else
+                    tags.Add(tag.DeepClone());
+            }
+            return tags;
         }
 
         private static IResult Answer(JObject stored)

@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
 using System.Threading.Tasks;
 using FenleNix.Common.Agent.Config.Api;
 using FenleNix.Common.Agent.Config.Client;
@@ -90,6 +92,19 @@ namespace FenleNix.Tests
             Assert.Equal("/srv/other", patched.EndpointDiscovery.RootPath);
             Assert.Equal("0 2 * * *", patched.EndpointDiscovery.ScanSchedule);
             Assert.Equal("Sensitivity", api.Fetch().Classification.DisplayName);
+
+            api.PatchUpdate(new AgentConfigPatch(global: new GlobalConfigPatch(new GlobalConfigPatchAutoUpdate(enabled: true, checkRate: 600))));
+            var global = api.Fetch().Global;
+            Assert.True(global.AutoUpdateEnabled);
+            Assert.Equal(600, global.AutoUpdateCheckRate);
+            Assert.Equal("autoUpdateServerUrl", global.AutoUpdateServerUrl);
+            Assert.DoesNotContain("\"autoUpdate\"", await new HttpClient().GetStringAsync(stub.AgentConfigUrl + "/internal/agent-configuration"));
+
+            api.PatchUpdate(new AgentConfigPatch(tagsets: new TagsetsConfigPatch { Classification = new TagsetConfigPatch(enabled: true,
+                tags: new List<TagPatch> { new TagPatch("c-internal", alias: "Restricted"), new TagPatch("c-top", "TopSecret") }) }));
+            var tags = api.Fetch().Classification.Tags;
+            Assert.Equal(new[] { "Public", "Internal", "Secret", "TopSecret" }, tags.Select(t => t.Name));
+            Assert.Equal("Restricted", tags[1].Alias);
         }
 
         [Fact]
