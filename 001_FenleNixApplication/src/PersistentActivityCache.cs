@@ -55,11 +55,13 @@ public class PersistentActivityCache : IPersistentActivityCache
 
     private static Activity ConvertToActivity(ActivityDTO model)
     {
+        var current = Activity.Current;
         var activity = new ActivitySource(model.Source.Name, model.Source.Version).StartActivity(
             model.OperationName,
             model.Kind,
             model.ParentId,
             model.Tags);
+        Activity.Current = current;
 
         activity.SetStartTime(model.StartTimeUtc);
         activity.SetEndTime(activity.StartTimeUtc.Add(model.Duration));

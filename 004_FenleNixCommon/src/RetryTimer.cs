@@ -40,6 +40,7 @@ namespace FenleNix.Common {
             {
                 if (retryAction.Invoke()) {
                     ResetRetryTime();
+                    _timer.Interval = _retryTime.TotalMilliseconds;
                     _timer.Start();
                 }
                 else {

@@ -147,11 +147,12 @@ namespace FenleNix.Tests
             var calls = new List<DateTime>();
             using (var retry = new RetryTimer(1, 60, 1))
             {
-                retry.SetupRetryMechanism(() => { lock (calls) calls.Add(DateTime.UtcNow); return false; });
-                await Task.Delay(3600);
+                retry.SetupRetryMechanism(() => { lock (calls) calls.Add(DateTime.UtcNow); return calls.Count == 2; });
+                for (var i = 0; i < 60 && calls.Count < 3; i++) await Task.Delay(100);
             }
-            Assert.True(calls.Count >= 2);
+            Assert.True(calls.Count >= 3);
             Assert.True(calls[1] - calls[0] > TimeSpan.FromSeconds(1.8));
+            Assert.True(calls[2] - calls[1] < TimeSpan.FromSeconds(1.5));
 
             var runs = 0;
             GVTimer.Schedule(() => Interlocked.Increment(ref runs), TimeSpan.FromMilliseconds(100));

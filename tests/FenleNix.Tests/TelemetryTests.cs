@@ -53,9 +53,11 @@ namespace FenleNix.Tests
             var second = Guid.NewGuid().ToString();
             service.Trace(first, "FileTagged", new ActivityTagsCollection { ["Classification"] = "Secret" });
             service.Trace(second, "FileOpenOrNew", new ActivityTagsCollection());
+            service.Trace(null, "FileClosed", new ActivityTagsCollection());
 
-            var spans = await WaitFor(() => stub.Collector.Spans.ToList(), 2);
-            Assert.Equal(new[] { "FileTagged", "FileOpenOrNew" }, spans.Select(s => s.Name));
+            var spans = await WaitFor(() => stub.Collector.Spans.ToList(), 3);
+            Assert.Equal(new[] { "FileTagged", "FileOpenOrNew", "FileClosed" }, spans.Select(s => s.Name));
+            Assert.Equal("", spans[2].Attributes["FileId"]);
             Assert.Equal(first, spans[0].Attributes["FileId"]);
             Assert.Equal("Secret", spans[0].Attributes["Classification"]);
             Assert.Equal("FileOpenOrNew", spans[1].Attributes["OperationCode"]);
@@ -73,15 +75,29 @@ namespace FenleNix.Tests
             using var log = new LogCapture();
             using var service = NewService();
             var endpoint = stub.CollectorUrl + FenleNixConsts.USER_EVENT_SERVICE_ENDPOINT;
+            stub.Collector.Refuse = true;
             service.SetupEndpoint(endpoint, TracingContext.Agent, "token-1");
             service.SetupEndpoint(endpoint, TracingContext.Agent, "token-1");
             Assert.Single(log.Messages, m => m.Contains("already been set up"));
 
+            // Each new setup saves the refused spans to the cache file, the second one reading it first.
+            service.Trace(Guid.NewGuid().ToString(), "FileOpenOrNew", new ActivityTagsCollection());
             service.SetupEndpoint(endpoint, TracingContext.Agent, "token-2");
+            service.Trace(Guid.NewGuid().ToString(), "FileOpenOrNew", new ActivityTagsCollection());
+            service.SetupEndpoint(endpoint, TracingContext.Agent, "token-3");
             Assert.Single(log.Messages, m => m.Contains("already been set up"));
+            stub.Collector.Refuse = false;
             service.Trace(Guid.NewGuid().ToString(), "FileTagged", new ActivityTagsCollection());
             var spans = await WaitFor(() => stub.Collector.Spans.ToList(), 1);
-            Assert.Equal("Bearer token-2", spans.Single().Authorization);
+            Assert.Equal("Bearer token-3", spans.Single().Authorization);
+
+            using var cancellation = new CancellationTokenSource();
+            var resender = NewCachingExporter(stub.CollectorUrl, new PersistentActivityCache(CacheFile), cancellation.Token);
+            Assert.Equal(ExportResult.Success, resender.RetrySendingCachedActivities());
+            var resent = stub.Collector.Spans.Skip(1).ToList();
+            Assert.Equal(new[] { "FileOpenOrNew", "FileOpenOrNew" }, resent.Select(s => s.Name));
+            Assert.All(resent, s => Assert.Equal(("Unspecified", "Word"), (s.Attributes["IdentityKind"], s.Attributes["PluginIdentity"])));
+            Assert.Equal("Unspecified", spans[0].Attributes["IdentityKind"]);
         }
 
         private static Activity NewActivity(ActivitySource source, string name, int number)

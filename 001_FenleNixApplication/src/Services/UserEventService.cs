@@ -155,10 +155,10 @@ public class UserEventService : IUserEventService, IDisposable
         tags["UserDomainName"] = currentIdentity?.UserDomainName;
         tags["MachineName"] = currentIdentity?.MachineName;
         tags["AssemblyName"] = currentIdentity?.AssemblyName;
-        tags["IdentityKind"] = currentIdentity?.IdentityKind;
-        tags["PluginIdentity"] = currentIdentity?.PluginIdentity;
+        tags["IdentityKind"] = currentIdentity?.IdentityKind.ToString();
+        tags["PluginIdentity"] = currentIdentity?.PluginIdentity.ToString();
         tags["OS"] = _app.GetOSIdentificator();
-        Activity.TraceIdGenerator = () => ActivityTraceId.CreateFromString((fileId.Replace("-", string.Empty).AsSpan()));
+        Activity.TraceIdGenerator = fileId == null ? null : () => ActivityTraceId.CreateFromString((fileId.Replace("-", string.Empty).AsSpan()));
 
         try
         {
