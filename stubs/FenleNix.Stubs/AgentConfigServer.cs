@@ -57,7 +57,10 @@ namespace FenleNix.Stubs
                             {
                                 if (group == "tagsets" && section.Value is JObject tagset && tagset["tags"] is JArray tags
                                     && merged[section.Name] is JObject storedTagset && storedTagset["tags"] is JArray storedTags)
-                                    tagset["tags"] = MergeTags(storedTags, tags);
+                                {
+                                    MergeTags(storedTags, tags);
+                                    tagset.Remove("tags");
+                                }
                                 MergeSection(merged, section.Name, section.Value);
                             }
                     }
@@ -84,17 +87,15 @@ namespace FenleNix.Stubs
                 config[name] = patchSection.DeepClone();
         }
 
-        private static JArray MergeTags(JArray stored, JArray patch)
+        private static void MergeTags(JArray stored, JArray patch)
         {
-            var tags = (JArray)stored.DeepClone();
             foreach (var tag in patch.OfType<JObject>())
             {
-                if (tags.OfType<JObject>().FirstOrDefault(storedTag => JToken.DeepEquals(storedTag["id"], tag["id"])) is JObject known)
+                if (stored.OfType<JObject>().FirstOrDefault(storedTag => JToken.DeepEquals(storedTag["id"], tag["id"])) is JObject known)
                     known.Merge(tag);
                 else
-                    tags.Add(tag.DeepClone());
+                    stored.Add(tag.DeepClone());
             }
-            return tags;
         }
 
         private static IResult Answer(JObject stored)

@@ -147,7 +147,7 @@ namespace FenleNix.Tests
             var calls = new List<DateTime>();
             using (var retry = new RetryTimer(1, 60, 1))
             {
-                retry.SetupRetryMechanism(() => { lock (calls) calls.Add(DateTime.UtcNow); return calls.Count == 2; });
+                retry.SetupRetryMechanism(() => { lock (calls) { calls.Add(DateTime.UtcNow); return calls.Count == 2; } });
                 for (var i = 0; i < 60 && calls.Count < 3; i++) await Task.Delay(100);
             }
             Assert.True(calls.Count >= 3);

@@ -100,7 +100,7 @@ namespace FenleNix.Common.Extensions
 
         public static void SetSelectedTag(this TagsetValue tagsetValue, Tagsets tagsets, Tag tag)
         {
-            if (tagsets.GetTagset(tagsetValue.TagsetId).Behaviour is TagBehaviour.Exclusive or TagBehaviour.Mandatory)
+            if (tagsets.GetTagset(tagsetValue.TagsetId).TakesOneValue())
             {
                 tagsetValue.SelectedTagNames.Clear();
             }
@@ -199,7 +199,7 @@ namespace FenleNix.Common.Extensions
 
             var currentTagsetValue = currentTagsetValues.FirstOrDefault(x => x.TagsetId == tagset.Id);
 
-            if (tagset.Behaviour is TagBehaviour.Exclusive or TagBehaviour.Mandatory)
+            if (tagset.TakesOneValue())
             {
                 // Set value that is more sensitive, if one is available.
                 int highestSensitivityLevel = -1;
@@ -339,7 +339,7 @@ namespace FenleNix.Common.Extensions
                 tagsetValue.SelectedTagNames.Clear();
             }
 
-            if (tagset.Behaviour is TagBehaviour.Exclusive or TagBehaviour.Mandatory)
+            if (tagset.TakesOneValue())
             {
                 // Set value that is more sensitive, if one is available.
                 string currentTagName = tagsetValue.SelectedTagNames.FirstOrDefault() ?? string.Empty;
@@ -413,6 +413,12 @@ namespace FenleNix.Common.Extensions
             return tagName.Replace("/", "//");
         }
 
+        /// <summary>
+        /// Mandatory and exclusive tagsets take one value; inclusive ones take several.
+        /// </summary>
+        private static bool TakesOneValue(this Tagset tagset) =>
+            tagset.Behaviour is TagBehaviour.Exclusive or TagBehaviour.Mandatory;
+
         public static int GetTagSensitivityLevel(this Tagsets tagsets, Tagset tagset, string tagName)
         {
             var tag = tagset.Tags.FirstOrDefault(x => x.Name == tagName);
@@ -425,7 +431,7 @@ namespace FenleNix.Common.Extensions
         /// </summary>
         public static int GetTagSensitivityLevel(Tagsets tagsets, Tagset tagset, Tag tag)
         {
-            if (tag == null || !tagset.Enabled || tagset.Behaviour is not (TagBehaviour.Exclusive or TagBehaviour.Mandatory))
+            if (tag == null || !tagset.Enabled || !tagset.TakesOneValue())
             {
                 return -1;
             }
