@@ -38,7 +38,15 @@ namespace FenleNix.Common {
 
             _timer.Elapsed += new ElapsedEventHandler((sender, e) =>
             {
-                if (retryAction.Invoke()) {
+                bool succeeded;
+                try {
+                    succeeded = retryAction.Invoke();
+                }
+                catch (Exception) {
+                    succeeded = false;
+                }
+
+                if (succeeded) {
                     ResetRetryTime();
                     _timer.Interval = _retryTime.TotalMilliseconds;
                     _timer.Start();

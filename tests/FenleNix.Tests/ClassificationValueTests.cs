@@ -272,6 +272,12 @@ namespace FenleNix.Tests
             Assert.True(fromText.TaggingEvent.TaggingOptions.MetadataOnly);
             Assert.Equal(file, fromText.TaggingEvent.ClassifiedFile);
 
+            var shutDown = new ServiceCollection().AddSingleton<ISessionIdProvider, SessionIdProvider>().BuildServiceProvider();
+            DIContainer.Instance.Initialize(shutDown);
+            shutDown.Dispose();
+            Assert.Null(PlatformEventUtils.BuildTaggingEvent(new[] { Value("classification", "Internal") }, file, PluginIdentityKind.Word, true, false));
+            Assert.Null(PlatformEventUtils.TaggingEventFromFileTextEvent(fileText));
+
             var events = new PlatformEvents();
             var raised = new List<string>();
             events.BusStatusChanged += () => raised.Add("bus");

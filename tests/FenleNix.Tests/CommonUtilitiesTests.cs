@@ -91,6 +91,8 @@ namespace FenleNix.Tests
                 ole[520] = 0;
                 File.WriteAllBytes(Path.Combine(dir, "open.doc"), ole);
                 Assert.False(FileUtils.IsFileEncrypted(Path.Combine(dir, "open.doc")));
+                File.WriteAllBytes(Path.Combine(dir, "short.doc"), ole.Take(10).ToArray());
+                Assert.False(FileUtils.IsFileEncrypted(Path.Combine(dir, "short.doc")));
 
                 File.WriteAllText(Path.Combine(dir, "locked.pdf"), "%PDF-1.7\n1 0 obj << /Encrypt 5 0 R >>", Encoding.Latin1);
                 File.WriteAllText(Path.Combine(dir, "open.pdf"), "%PDF-1.7\n1 0 obj << >>", Encoding.Latin1);
@@ -145,12 +147,16 @@ namespace FenleNix.Tests
         public async Task TimersAndContexts()
         {
             var calls = new List<DateTime>();
+            var thrown = 0;
             using (var retry = new RetryTimer(1, 60, 1))
+            using (var throwing = new RetryTimer(1, 60, 1))
             {
                 retry.SetupRetryMechanism(() => { lock (calls) { calls.Add(DateTime.UtcNow); return calls.Count == 2; } });
+                throwing.SetupRetryMechanism(() => { Interlocked.Increment(ref thrown); throw new IOException("offline"); });
                 for (var i = 0; i < 60 && calls.Count < 3; i++) await Task.Delay(100);
             }
             Assert.True(calls.Count >= 3);
+            Assert.True(thrown >= 2);
             Assert.True(calls[1] - calls[0] > TimeSpan.FromSeconds(1.8));
             Assert.True(calls[2] - calls[1] < TimeSpan.FromSeconds(1.5));
 
@@ -159,6 +165,20 @@ namespace FenleNix.Tests
             Assert.Equal(0, runs);
             await Task.Delay(500);
             Assert.Equal(1, runs);
+
+            using (var contextLog = new LogCapture())
+            {
+                var idle = new SingleThreadSynchronizationContext();
+                idle.Start();
+                var started = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+                idle.Post(_ => started.SetResult(), null);
+                await started.Task;
+                await Task.Delay(100);
+                idle.Dispose();
+                for (var i = 0; i < 100 && !contextLog.Messages.Contains("Context purged."); i++) await Task.Delay(20);
+                Assert.Contains("Context purged.", contextLog.Messages);
+                Assert.DoesNotContain(contextLog.Messages, m => m.StartsWith("Uncaught exception"));
+            }
 
             var previous = SynchronizationContext.Current;
             using (var context = SingleThreadSynchronizationContext.Install())

@@ -62,9 +62,16 @@ namespace FenleNix.Common.Components
 
                 while (!_disposed)
                 {
-                    if (_queue.TryTake(out KeyValuePair<SendOrPostCallback, object> wi, TimeSpan.FromSeconds(1)))
+                    try
                     {
-                        Execute(wi);
+                        if (_queue.TryTake(out KeyValuePair<SendOrPostCallback, object> wi, TimeSpan.FromSeconds(1)))
+                        {
+                            Execute(wi);
+                        }
+                    }
+                    catch (ThreadInterruptedException)
+                    {
+                        // Dispose wakes the wait; the loop ends and the queue is purged below.
                     }
                 }
 

@@ -26,15 +26,15 @@ namespace FenleNix.Common.Utils
                 // https://stackoverflow.com/questions/4025679/determine-if-the-file-is-an-encrypted-or-password-protected-office-file-extended
 
                 // detect DOCX
-                if (bytes.Skip(520).Take(1).ToArray()[0] == 0xFE)
+                if (bytes.Skip(520).FirstOrDefault() == 0xFE)
                     return true;
 
                 // detect XLSX
-                if (bytes.Skip(532).Take(1).ToArray()[0] == 0x2F)
+                if (bytes.Skip(532).FirstOrDefault() == 0x2F)
                     return true;
 
                 // detect PPTX
-                if (bytes.Skip(523).Take(1).ToArray()[0] == 0x13)
+                if (bytes.Skip(523).FirstOrDefault() == 0x13)
                     return true;
 
                 // The standard magic number check will not work

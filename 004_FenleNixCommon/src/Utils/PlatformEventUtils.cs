@@ -74,6 +74,8 @@ namespace FenleNix.Common.Utils
             PluginIdentityKind identityKind, bool uiRequest, bool isStampedClassification)
         {
             var taggingEvent = BuildPlatformEvent();
+            if (taggingEvent == null)
+                return null;
             taggingEvent.TaggingEvent = new TaggingEvent();
             taggingEvent.TaggingEvent.ClassifiedFile = fileReference;
             taggingEvent.TaggingEvent.IdentityKind = identityKind;
@@ -170,6 +172,8 @@ namespace FenleNix.Common.Utils
         {
             var fileReference = fileTextEvent.FileTextEvent.ClassifiedFile.Clone();
             var taggingEvent = BuildPlatformEvent();
+            if (taggingEvent == null)
+                return null;
             taggingEvent.TaggingEvent = new TaggingEvent();
             taggingEvent.TaggingEvent.ClassifiedFile = fileReference;
             taggingEvent.ClientSessionId = fileTextEvent.ClientSessionId;
