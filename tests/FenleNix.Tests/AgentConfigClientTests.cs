@@ -93,6 +93,13 @@ namespace FenleNix.Tests
             Assert.Equal("0 2 * * *", patched.EndpointDiscovery.ScanSchedule);
             Assert.Equal("Sensitivity", api.Fetch().Classification.DisplayName);
 
+            api.PatchUpdate(new AgentConfigPatch(endpointDiscovery: new EndpointDiscoveryConfigPatch { ScanSchedule = "0 3 * * *" },
+                plugins: new PluginsConfigPatch { Excel = new PluginConfigPatch { SuppressRibbonButton = true } }));
+            var unchanged = api.Fetch();
+            Assert.True(unchanged.EndpointDiscovery.Enabled);
+            Assert.Equal("0 3 * * *", unchanged.EndpointDiscovery.ScanSchedule);
+            Assert.True(unchanged.Excel.Enabled);
+
             api.PatchUpdate(new AgentConfigPatch(global: new GlobalConfigPatch(new GlobalConfigPatchAutoUpdate(enabled: true, checkRate: 600))));
             var global = api.Fetch().Global;
             Assert.True(global.AutoUpdateEnabled);

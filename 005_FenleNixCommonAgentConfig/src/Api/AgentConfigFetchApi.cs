@@ -163,7 +163,7 @@ namespace FenleNix.Common.Agent.Config.Api
         {
             // Delegates to FetchWithHttpInfo and keeps only Data, discarding the status code and
             // headers held in the ApiResponse.
-            ApiResponse<AgentConfig> localVarResponse = FetchWithHttpInfo();
+            ApiResponse<AgentConfig> localVarResponse = FetchWithHttpInfo(operationIndex);
             return localVarResponse.Data;
         }
 
@@ -300,7 +300,7 @@ namespace FenleNix.Common.Agent.Config.Api
         {
             // Reads the internal configuration through FetchInternalWithHttpInfo and keeps only
             // Data.
-            ApiResponse<AgentConfig> localVarResponse = FetchInternalWithHttpInfo();
+            ApiResponse<AgentConfig> localVarResponse = FetchInternalWithHttpInfo(operationIndex);
             return localVarResponse.Data;
         }
 

@@ -151,7 +151,7 @@ namespace FenleNix.Common.Agent.Config.Api
             // The null guard in UpdateWithHttpInfo runs before any header is built. A missing
             // updateRequest therefore fails with an ApiException carrying status 400 and never
             // reaches the server.
-            ApiResponse<AgentConfig> localVarResponse = UpdateWithHttpInfo(updateRequest);
+            ApiResponse<AgentConfig> localVarResponse = UpdateWithHttpInfo(updateRequest, operationIndex);
             return localVarResponse.Data;
         }
 

@@ -154,7 +154,7 @@ namespace FenleNix.Common.Agent.Config.Api
         public AgentConfig Fetch(int operationIndex = 0)
         {
             // Takes Data from FetchWithHttpInfo, so the status code and headers are dropped.
-            ApiResponse<AgentConfig> localVarResponse = FetchWithHttpInfo();
+            ApiResponse<AgentConfig> localVarResponse = FetchWithHttpInfo(operationIndex);
             return localVarResponse.Data;
         }
 
@@ -287,7 +287,7 @@ namespace FenleNix.Common.Agent.Config.Api
         {
             // Fetches the internal configuration through FetchInternalWithHttpInfo and returns
             // only Data.
-            ApiResponse<AgentConfig> localVarResponse = FetchInternalWithHttpInfo();
+            ApiResponse<AgentConfig> localVarResponse = FetchInternalWithHttpInfo(operationIndex);
             return localVarResponse.Data;
         }
 

@@ -30,7 +30,7 @@ namespace FenleNix.Common.Agent.Config.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="EndpointDiscoveryConfigPatch" /> class.
         /// </summary>
-        public EndpointDiscoveryConfigPatch(bool enabled = false, string rootPath = default(string), string scanSchedule = default(string), List<FileAttribute> includedFileAttributes = default(List<FileAttribute>), List<FileAttribute> excludedFileAttributes = default(List<FileAttribute>), List<string> excludedPaths = default(List<string>))
+        public EndpointDiscoveryConfigPatch(bool? enabled = default, string rootPath = default(string), string scanSchedule = default(string), List<FileAttribute> includedFileAttributes = default(List<FileAttribute>), List<FileAttribute> excludedFileAttributes = default(List<FileAttribute>), List<string> excludedPaths = default(List<string>))
         {
             this.Enabled = enabled;
             this.RootPath = rootPath;
@@ -43,8 +43,8 @@ namespace FenleNix.Common.Agent.Config.Model
         /// <summary>
         /// Gets or Sets Enabled
         /// </summary>
-        [DataMember(Name = "enabled", EmitDefaultValue = true)]
-        public bool Enabled { get; set; }
+        [DataMember(Name = "enabled", EmitDefaultValue = false)]
+        public bool? Enabled { get; set; }
 
         /// <summary>
         /// Gets or Sets RootPath

@@ -30,7 +30,7 @@ namespace FenleNix.Common.Agent.Config.Model
         /// <summary>
         /// Initializes a new instance of the <see cref="GlobalConfigPatchAutoUpdate" /> class.
         /// </summary>
-        public GlobalConfigPatchAutoUpdate(bool enabled = false, int checkRate = default(int), string serverUrl = default(string))
+        public GlobalConfigPatchAutoUpdate(bool? enabled = default, int checkRate = default(int), string serverUrl = default(string))
         {
             this.Enabled = enabled;
             this.CheckRate = checkRate;
@@ -40,8 +40,8 @@ namespace FenleNix.Common.Agent.Config.Model
         /// <summary>
         /// Gets or Sets Enabled
         /// </summary>
-        [DataMember(Name = "enabled", EmitDefaultValue = true)]
-        public bool Enabled { get; set; }
+        [DataMember(Name = "enabled", EmitDefaultValue = false)]
+        public bool? Enabled { get; set; }
 
         /// <summary>
         /// Gets or Sets CheckRate

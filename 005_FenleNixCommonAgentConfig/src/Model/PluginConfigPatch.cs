@@ -14,7 +14,7 @@ namespace FenleNix.Common.Agent.Config.Model
     [DataContract(Name = "PluginConfigPatch")]
     public class PluginConfigPatch : IValidatableObject
     {
-        public PluginConfigPatch(bool enabled = false, bool suppressRibbonButton = false, bool suppressSuggestionsDialog = false, PluginConfigPatchClassification classification = default)
+        public PluginConfigPatch(bool? enabled = default, bool? suppressRibbonButton = default, bool? suppressSuggestionsDialog = default, PluginConfigPatchClassification classification = default)
         {
             this.Enabled = enabled;
             this.SuppressRibbonButton = suppressRibbonButton;
@@ -25,20 +25,20 @@ namespace FenleNix.Common.Agent.Config.Model
         /// <summary>
         /// Gets or Sets Enabled
         /// </summary>
-        [DataMember(Name = "enabled", EmitDefaultValue = true)]
-        public bool Enabled { get; set; }
+        [DataMember(Name = "enabled", EmitDefaultValue = false)]
+        public bool? Enabled { get; set; }
 
         /// <summary>
         /// Gets or Sets SuppressRibbonButton
         /// </summary>
-        [DataMember(Name = "suppressRibbonButton", EmitDefaultValue = true)]
-        public bool SuppressRibbonButton { get; set; }
+        [DataMember(Name = "suppressRibbonButton", EmitDefaultValue = false)]
+        public bool? SuppressRibbonButton { get; set; }
 
         /// <summary>
         /// Gets or Sets SuppressSuggestionsDialog
         /// </summary>
-        [DataMember(Name = "suppressSuggestionsDialog", EmitDefaultValue = true)]
-        public bool SuppressSuggestionsDialog { get; set; }
+        [DataMember(Name = "suppressSuggestionsDialog", EmitDefaultValue = false)]
+        public bool? SuppressSuggestionsDialog { get; set; }
 
         /// <summary>
         /// Gets or Sets Classification

@@ -17,7 +17,7 @@ namespace FenleNix.Common.Agent.Config.Model
         /// <param name="displayName">displayName.</param>
         /// <param name="displayOrder">displayOrder.</param>
         /// <param name="tags">tags.</param>
-        public TagsetConfigPatch(bool enabled = default(bool), string displayName = default(string), int displayOrder = default(int), List<TagPatch> tags = default(List<TagPatch>))
+        public TagsetConfigPatch(bool? enabled = default(bool?), string displayName = default(string), int displayOrder = default(int), List<TagPatch> tags = default(List<TagPatch>))
         {
             this.Enabled = enabled;
             this.DisplayName = displayName;
@@ -28,8 +28,8 @@ namespace FenleNix.Common.Agent.Config.Model
         /// <summary>
         /// Gets or Sets Enabled
         /// </summary>
-        [DataMember(Name="enabled", EmitDefaultValue=true)]
-        public bool Enabled { get; set; }
+        [DataMember(Name="enabled", EmitDefaultValue=false)]
+        public bool? Enabled { get; set; }
 
         /// <summary>
         /// Gets or Sets DisplayName
