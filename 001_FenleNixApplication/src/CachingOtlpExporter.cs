@@ -188,6 +188,7 @@ public class CachingOtlpExporter : BaseExporter<Activity>, IDisposable
     public new void Dispose()
     {
         _cache.SaveInMemoryActivitiesToFile();
+        _otlpExporter.Dispose();
         base.Dispose();
     }
 }

@@ -56,7 +56,8 @@ public class PersistentActivityCache : IPersistentActivityCache
     private static Activity ConvertToActivity(ActivityDTO model)
     {
         var current = Activity.Current;
-        var activity = new ActivitySource(model.Source.Name, model.Source.Version).StartActivity(
+        using var source = new ActivitySource(model.Source.Name, model.Source.Version);
+        var activity = source.StartActivity(
             model.OperationName,
             model.Kind,
             model.ParentId,

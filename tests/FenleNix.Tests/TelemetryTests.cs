@@ -165,6 +165,10 @@ namespace FenleNix.Tests
             Assert.Equal(ExportResult.Failure, exporter.RetrySendingCachedActivities());
             Assert.Equal("Op4", cache.GetMemoryCachedActivities().Single().Value.OperationName);
             Assert.Equal(3, cache.FetchFileCachedActivities().Count);
+            var liveSources = 0;
+            using (var counter = new ActivityListener { ShouldListenTo = s => { liveSources += s.Name == "CacheTest" ? 1 : 0; return false; } })
+                ActivitySource.AddActivityListener(counter);
+            Assert.Equal(1, liveSources);
 
             stub.Collector.Refuse = false;
             Assert.Equal(ExportResult.Success, exporter.RetrySendingCachedActivities());

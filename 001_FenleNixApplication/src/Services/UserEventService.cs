@@ -30,6 +30,7 @@ public class UserEventService : IUserEventService, IDisposable
     private string _authorizationKey = null;
     private string _endpointUrl = null;
     private CancellationTokenSource _connectCancellationTokenSource;
+    private ActivityListener _activityListener = null;
 
     public UserEventService(
         ISessionIdProvider sessionIdProvider,
@@ -127,12 +128,14 @@ public class UserEventService : IUserEventService, IDisposable
             Logger.Log().Debug($"Cannot setup telemetry service: {ex.Message}");
         }
 
-        ActivitySource.AddActivityListener(new ActivityListener
+        Utilities.TryDispose(_activityListener);
+        _activityListener = new ActivityListener
         {
             ShouldListenTo = _ => true,
             SampleUsingParentId = (ref ActivityCreationOptions<string> activityOptions) => ActivitySamplingResult.AllData,
             Sample = (ref ActivityCreationOptions<ActivityContext> activityOptions) => ActivitySamplingResult.AllData,
-        });
+        };
+        ActivitySource.AddActivityListener(_activityListener);
     }
 
     private void SetupRetryMechanism()
@@ -193,6 +196,7 @@ public class UserEventService : IUserEventService, IDisposable
         _connectCancellationTokenSource?.Cancel();
         Utilities.TryDispose(_cachingExporter);
         Utilities.TryDispose(_retryTimer);
+        Utilities.TryDispose(_activityListener);
         _connectCancellationTokenSource?.Dispose();
     }
 }
