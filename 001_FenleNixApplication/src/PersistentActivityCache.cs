@@ -56,7 +56,7 @@ public class PersistentActivityCache : IPersistentActivityCache
     private static Activity ConvertToActivity(ActivityDTO model)
     {
         var current = Activity.Current;
-        using var source = new ActivitySource(model.Source.Name, model.Source.Version);
+        using var source = model.Source;
         var activity = source.StartActivity(
             model.OperationName,
             model.Kind,
