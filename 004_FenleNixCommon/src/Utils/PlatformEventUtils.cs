@@ -167,7 +167,7 @@ namespace FenleNix.Common.Utils
         /// to appear in the document.
         /// </summary>
         /// <param name="fileTextEvent">Event received from the MSO add-ins</param>
-        /// <returns>New tagging event, which includes current classification</returns>
+        /// <returns>New tagging event, which includes current classification, or null in case of a failure</returns>
         public static PlatformEvent TaggingEventFromFileTextEvent(PlatformEvent fileTextEvent)
         {
             var fileReference = fileTextEvent.FileTextEvent.ClassifiedFile.Clone();
