@@ -57,6 +57,13 @@ public class PersistentActivityCache : IPersistentActivityCache
     {
         var current = Activity.Current;
         using var source = model.Source;
+        using var listener = new ActivityListener
+        {
+            ShouldListenTo = s => s == source,
+            SampleUsingParentId = (ref ActivityCreationOptions<string> activityOptions) => ActivitySamplingResult.AllData,
+            Sample = (ref ActivityCreationOptions<ActivityContext> activityOptions) => ActivitySamplingResult.AllData,
+        };
+        ActivitySource.AddActivityListener(listener);
         var activity = source.StartActivity(
             model.OperationName,
             model.Kind,

@@ -187,6 +187,26 @@ namespace FenleNix.Tests
         }
 
         [Fact]
+        public void AnExportCutShortKeepsTheActivitiesStoredBeforeIt()
+        {
+            // As when the service is disposed during an export: the token is cancelled and no listener is left.
+            var dir = Directory.CreateTempSubdirectory("fnx-cache").FullName;
+            var cache = new PersistentActivityCache(Path.Combine(dir, "cache.json"));
+            using var cancellation = new CancellationTokenSource();
+            cancellation.Cancel();
+            var exporter = NewCachingExporter("https://127.0.0.1:" + Stub.FreePort(), cache, cancellation.Token);
+            Activity[] activities;
+            using (ListenTo("CutTest"))
+            using (var source = new ActivitySource("CutTest"))
+                activities = new[] { NewActivity(source, "Stored", 1), NewActivity(source, "Cut", 2) };
+
+            exporter.Export(new Batch<Activity>(activities.Take(1).ToArray(), 1));
+            exporter.Export(new Batch<Activity>(activities.Skip(1).ToArray(), 1));
+            Assert.Equal(new[] { "Cut", "Stored" }, cache.FetchFileCachedActivities().Values.Select(a => a.OperationName).OrderBy(n => n));
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
         public void ActivitiesStayCachedWhileTheCollectorIsDown()
         {
             var dir = Directory.CreateTempSubdirectory("fnx-cache").FullName;
