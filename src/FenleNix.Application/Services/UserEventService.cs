@@ -161,12 +161,12 @@ public class UserEventService : IUserEventService, IDisposable
         tags["IdentityKind"] = currentIdentity?.IdentityKind.ToString();
         tags["PluginIdentity"] = currentIdentity?.PluginIdentity.ToString();
         tags["OS"] = _app.GetOSIdentificator();
-        Activity.TraceIdGenerator = fileId == null ? null : () => ActivityTraceId.CreateFromString((fileId.Replace("-", string.Empty).AsSpan()));
+        Activity.TraceIdGenerator = fileId == null ? null : () => ActivityTraceId.CreateFromString(fileId.Replace("-", string.Empty).AsSpan());
 
         try
         {
             using var activitySource = new ActivitySource(_context.ToString(), "");
-            using var activity = activitySource.StartActivity(operationCode, ActivityKind.Internal, (string)null, tags);
+            using var activity = activitySource.StartActivity(operationCode, ActivityKind.Internal, null, tags);
             if (activity == null)
             {
                 Logger.Log().Debug("No activity listener was created!");
