@@ -21,10 +21,10 @@ public class ConsoleOutputRelay : IConsoleOutputRelay
 
     public void PrintScheduled()
     {
-        while (_stack.TryPop(out var figlet))
+        while (_stack.TryPop(out var renderable))
         {
             _consoleService.WriteLine();
-            _consoleService.Write(figlet);
+            _consoleService.Write(renderable);
         }
 
         _consoleService.WriteLine("Done.");
