@@ -62,8 +62,7 @@ namespace FenleNix.Common
         {
             using (var sha = new SHA512Managed())
             {
-                var hash = BitConverter.ToString(sha.ComputeHash(Encoding.UTF8.GetBytes(input))).Replace("-", string.Empty);
-                return hash;
+                return BitConverter.ToString(sha.ComputeHash(Encoding.UTF8.GetBytes(input))).Replace("-", string.Empty);
             }
         }
 

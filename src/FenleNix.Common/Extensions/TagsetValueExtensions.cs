@@ -435,8 +435,7 @@ namespace FenleNix.Common.Extensions
             {
                 return -1;
             }
-            int sensitivityLevel = tagset.GetTagsOrderedBySeverity().IndexOf(tag);
-            return sensitivityLevel;
+            return tagset.GetTagsOrderedBySeverity().IndexOf(tag);
         }
     }
 }
