@@ -26,8 +26,8 @@ namespace FenleNix.Shared.Installation.Utils
             }
             // The match has a one-second timeout. It takes the first x.y.z anywhere in the string,
             // including parent folder names, and drops any fourth number.
-            Regex v_regex = new Regex(FenleNixInstallConsts.MATCH_VERSION_REGEX, RegexOptions.None, TimeSpan.FromSeconds(1));
-            Match match = v_regex.Match(directory);
+            Regex versionRegex = new Regex(FenleNixInstallConsts.MATCH_VERSION_REGEX, RegexOptions.None, TimeSpan.FromSeconds(1));
+            Match match = versionRegex.Match(directory);
             if (!match.Success)
             {
                 return null;
@@ -55,7 +55,7 @@ namespace FenleNix.Shared.Installation.Utils
 
             var folders = assemblyLocation.Split(Path.DirectorySeparatorChar);
 
-            Regex installDirectoryPattern = new Regex($"^app-\\d+\\.\\d+\\.\\d+$", RegexOptions.None, TimeSpan.FromSeconds(1)); ;
+            Regex installDirectoryPattern = new Regex($"^app-\\d+\\.\\d+\\.\\d+$", RegexOptions.None, TimeSpan.FromSeconds(1));
 
             // loop backwards until the folder containing version folders is found
             for (int i = folders.Length - 1; i >= 0; i--)
@@ -78,7 +78,7 @@ namespace FenleNix.Shared.Installation.Utils
 
         public static List<InstalledVersionInfo> GetInstalledVersions(String installationDirectory)
         {
-            Regex v_regex = new Regex(FenleNixInstallConsts.MATCH_VERSION_REGEX, RegexOptions.None, TimeSpan.FromSeconds(1));
+            Regex versionRegex = new Regex(FenleNixInstallConsts.MATCH_VERSION_REGEX, RegexOptions.None, TimeSpan.FromSeconds(1));
             var installedVersionsList = new List<InstalledVersionInfo>();
 
             // The .delete list is read first. When that file is missing the list is empty, so no
@@ -93,12 +93,12 @@ namespace FenleNix.Shared.Installation.Utils
             {
                 // The pattern runs on the full path, so any subfolder whose path contains x.y.z
                 // counts, with or without the app- prefix.
-                var match = v_regex.Match(dir);
+                var match = versionRegex.Match(dir);
                 if (match.Success)
                 {
                     var version = VersionUtils.SanitizeVersion(new Version(match.Value));
-                    var isMarkedForDelegation = deletedVersions.Contains(version);
-                    installedVersionsList.Add(new InstalledVersionInfo(dir, version, isMarkedForDelegation));
+                    var isMarkedForDeletion = deletedVersions.Contains(version);
+                    installedVersionsList.Add(new InstalledVersionInfo(dir, version, isMarkedForDeletion));
                 }
             }
 
